@@ -1,0 +1,121 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // Never used field
+#pragma warning disable 0649 // Never assigned field
+namespace Microsoft.Windows.Widgets.Providers {
+    /// <summary>
+    /// Projected wrapper over the host's context-changed event arguments; every member reads
+    /// through the single native reference held in _inner.
+    /// </summary>
+    [global::WinRT.WindowsRuntimeTypeAttribute("Microsoft.Windows.Widgets")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Microsoft.Windows.Widgets.Providers.IWidgetContextChangedArgs))]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.Providers.WidgetContract), 65536u)]
+    public sealed class WidgetContextChangedArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable {
+        private readonly WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+        private nint ThisPtr {
+            get
+            {
+                // _inner is readonly and set in the constructor, so the fallback to NativeObject
+                // only matters if construction was bypassed.
+                var obj = (_inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
+                return obj.ThisPtr;
+            }
+        }
+
+
+        /// <summary>
+        /// All property reads go through this reference, which already points at the class's
+        /// default interface.
+        /// </summary>
+        private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetContextChangedArgs => (_inner);
+
+
+        private IWidgetContextChangedArgs _default => null;
+
+        /// <summary>
+        /// A zero pointer maps to null rather than a wrapper, so callers must null-check the
+        /// result.
+        /// </summary>
+        public static global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs>.FromAbi(thisPtr);
+
+        internal WidgetContextChangedArgs(global::WinRT.IObjectReference objRef)        {
+            // As() queries for the class IID up front, so a native object of the wrong type fails
+            // here instead of on the first property read.
+            _inner = objRef.As(global::ABI.Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs.IID);
+        }
+
+        /// <summary>
+        /// Equality is native identity: two wrappers are equal when they share the same interface
+        /// pointer, and two nulls compare equal because both map to zero.
+        /// </summary>
+        public static bool operator == (WidgetContextChangedArgs x, WidgetContextChangedArgs y) => (x?.ThisPtr ?? (nint)0) == (y?.ThisPtr ?? (nint)0);
+        public static bool operator != (WidgetContextChangedArgs x, WidgetContextChangedArgs y) => !(x == y);
+        public bool Equals(WidgetContextChangedArgs other) => this == other;
+        public override bool Equals(object obj) => obj is WidgetContextChangedArgs other && this == other;
+        /// <summary>
+        /// Hashing the same pointer keeps GetHashCode consistent with the identity-based equality
+        /// above.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() {
+            // CompareExchange lets racing threads both allocate, but only the first dictionary is
+            // stored and every caller returns that one.
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+        public global::Microsoft.Windows.Widgets.Providers.WidgetContext WidgetContext
+        {
+            get => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetContextChangedArgsMethods.get_WidgetContext(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetContextChangedArgs);
+        }
+
+        /// <summary>
+        /// Determines whether this instance of <see cref="WidgetContextChangedArgs"/> supports the interface <typeparamref name="T"/>.
+        /// </summary>
+        /// <param name="iid">The IID of the interface.</param>
+        /// <returns>True of the interface is supported; false otherwise.</returns>
+        private bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = (nint)0;
+
+            // If the QI is for a blittable type, marshalling will end up calling
+            // QueryInterface directly on the native object.  This will cause a recursive
+            // QueryInterface to the native rcw object, which might have a different set
+            // of rules for servicing the QI request.  To avoid this, we return NotHandled
+            // which will cause marshiaing to fall back to its built-in rules.
+            if (IsOverridableInterface(in iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // A negative HRESULT from TryAs means the native object lacks the interface, so the
+            // runtime falls back to its default handling.
+            if (((global::WinRT.IWinRTObject) this).NativeObject.TryAs(iid, out ppv) < 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+        }
+    }
+}
