@@ -4,6 +4,15 @@ using WinRT;
 namespace Microsoft.Windows.Widgets
 {
     /// <summary>
+    /// The API contract that the ContractVersion attributes name; a contract is projected as an
+    /// empty enum.
+    /// </summary>
+    [WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    public enum WidgetContract
+    {
+    }
+
+    /// <summary>
     /// The enum values are passed as integers: Small is 0, Medium is 1, Large is 2. Reordering the
     /// members would break the ABI.
     /// </summary>
@@ -114,6 +123,33 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// out by both ids.
         /// </summary>
         void SendMessageToContent(string feedProviderDefinitionId, string feedDefinitionId, string message);
+
+        void TryShowAnnouncement(string feedProviderDefinitionId, string feedDefinitionId, global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement announcement);
+    }
+
+    /// <summary>
+    /// Public, like IFeedManager2; lists the enabled providers and sets their query parameters.
+    /// </summary>
+    [WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("87DF6A84-15AA-45CB-8911-5CAFAB57F723")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(WidgetContract), 262144u)]
+    public interface IFeedManager
+    {
+        FeedProviderInfo[] GetEnabledFeedProviders();
+
+        void SetCustomQueryParameters(CustomQueryParametersUpdateOptions options);
+    }
+
+    /// <summary>
+    /// Statics interface of FeedManager, reached through its activation factory.
+    /// </summary>
+    [WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("4BAF5174-77D6-5E2A-94EA-4F14CCDB1F2C")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(WidgetContract), 262144u)]
+    internal interface IFeedManagerStatics
+    {
+        FeedManager GetDefault();
     }
 
     [WindowsRuntimeType("Microsoft.Windows.Widgets")]

@@ -11,6 +11,9 @@ namespace Microsoft.Windows.Widgets.Notifications
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 327680u)]
     public sealed partial class FeedAnnouncement : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>? _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
         private global::System.IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Notifications_IFeedAnnouncement => _inner;
 #pragma warning disable 0414
@@ -169,6 +172,10 @@ namespace Microsoft.Windows.Widgets.Notifications
         }
         internal sealed partial class _IFeedAnnouncementFactory : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>? _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
+            private readonly global::WinRT.IObjectReference _obj;
+            public global::System.IntPtr CreateInstance(string id, string primaryText, string secondaryText, global::System.Uri lightModeIcon, global::System.Uri darkModeIcon) => global::ABI.Microsoft.Windows.Widgets.Notifications.IFeedAnnouncementFactoryMethods.CreateInstance(_obj, id, primaryText, secondaryText, lightModeIcon, darkModeIcon);
             /// <summary>
             /// Obtains the factory interface once, by the IID derived from the helper type of
             /// IFeedAnnouncementFactory.

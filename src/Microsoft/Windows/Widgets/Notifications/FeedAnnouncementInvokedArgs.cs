@@ -8,6 +8,9 @@ namespace Microsoft.Windows.Widgets.Notifications
     public sealed partial class FeedAnnouncementInvokedArgs :
     global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Prefers the wrapped reference and falls back to the native object only while _inner is
         /// still unset, so identity checks keep working during construction.

@@ -121,4 +121,14 @@ namespace Microsoft.Windows.Widgets.Notifications {
         /// </summary>
         AnnouncementActionKind ActionKind { get; }
     }
+
+    /// <summary>
+    /// Factory interface of FeedAnnouncement; its IID is its ABI type's own GUID.
+    /// </summary>
+    [ContractVersion(typeof(WidgetContract), 327680u)]
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Notifications.IFeedAnnouncementFactory))]
+    interface IFeedAnnouncementFactory
+    {
+    }
 }

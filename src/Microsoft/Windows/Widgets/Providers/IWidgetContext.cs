@@ -35,4 +35,16 @@ namespace Microsoft.Windows.Widgets.Providers
         /// </summary>
         bool IsActive { get; }
     }
+
+    /// <summary>
+    /// Version 1.0 contract; passed to OnWidgetContextChanged with the context as it now is.
+    /// </summary>
+    [Guid("2C226D54-2252-576B-A197-370B28D25C2F")]
+    [WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetContextChangedArgs))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(WidgetContract), 65536u)]
+    interface IWidgetContextChangedArgs
+    {
+        WidgetContext WidgetContext { get; }
+    }
 }

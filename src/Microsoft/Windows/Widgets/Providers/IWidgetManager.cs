@@ -25,5 +25,8 @@ namespace Microsoft.Windows.Widgets.Providers
         /// Takes only an id; the provider-side DeleteWidget also receives custom state.
         /// </summary>
         void DeleteWidget(string widgetId);
+        void UpdateWidget(WidgetUpdateRequestOptions widgetUpdateRequestOptions);
+        WidgetInfo GetWidgetInfo(string widgetId);
+        WidgetInfo[] GetWidgetInfos();
     }
 }

@@ -46,4 +46,15 @@ namespace Microsoft.Windows.Widgets.Providers
         /// </summary>
         string UnsetValue { get; }
     }
+
+    /// <summary>
+    /// Factory interface, reached through the activation factory; its IID is its ABI type's own
+    /// GUID.
+    /// </summary>
+    [WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsFactory))]
+    [WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(WidgetContract), 65536u)]
+    interface IWidgetUpdateRequestOptionsFactory
+    {
+    }
 }

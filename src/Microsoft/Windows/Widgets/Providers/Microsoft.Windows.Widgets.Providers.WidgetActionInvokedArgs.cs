@@ -16,6 +16,9 @@ namespace Microsoft.Windows.Widgets.Providers {
 [global::WinRT.ObjectReferenceWrapper("_inner")]
 public sealed partial class WidgetActionInvokedArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private readonly global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Reads the pointer from _inner when it is set, and only otherwise goes through
         /// NativeObject.
@@ -34,7 +37,7 @@ public sealed partial class WidgetActionInvokedArgs : global::System.Runtime.Int
         /// QueryInterfaces for IWidgetActionInvokedArgs; if the native object lacks it,
         /// construction fails.
         /// </summary>
-        internal WidgetActionInvokedArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(global::WinRT.Interop.IID.IID_Microsoft_Windows_Widgets_Providers_IWidgetActionInvokedArgs); }
+        internal WidgetActionInvokedArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new Guid(InterfaceIds.WidgetActionInvokedArgsIid())); }
         /// <summary>
         /// Identity is the native pointer, so two wrappers around one object are equal; null counts
         /// as pointer zero.

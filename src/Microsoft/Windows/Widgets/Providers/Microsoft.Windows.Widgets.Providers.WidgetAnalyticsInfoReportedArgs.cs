@@ -16,6 +16,9 @@ namespace Microsoft.Windows.Widgets.Providers {
 [global::WinRT.ObjectReferenceWrapper("_inner")]
 public sealed partial class WidgetAnalyticsInfoReportedArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private readonly global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Same pointer lookup as the other wrappers: _inner when it is set, otherwise
         /// NativeObject.
@@ -30,7 +33,7 @@ public sealed partial class WidgetAnalyticsInfoReportedArgs : global::System.Run
         /// <summary>
         /// Requires the native object to support IWidgetAnalyticsInfoReportedArgs.
         /// </summary>
-        internal WidgetAnalyticsInfoReportedArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(global::WinRT.Interop.IID.IID_Microsoft_Windows_Widgets_Providers_IWidgetAnalyticsInfoReportedArgs); }
+        internal WidgetAnalyticsInfoReportedArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new Guid(InterfaceIds.WidgetAnalyticsInfoReportedArgsIid())); }
         /// <summary>
         /// Equality is native identity; a null wrapper equals only another null.
         /// </summary>

@@ -16,6 +16,9 @@ namespace Microsoft.Windows.Widgets.Providers {
 [global::WinRT.ObjectReferenceWrapper("_inner")]
 public sealed partial class WidgetContext : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private readonly global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Pointer used for equality and hashing in this wrapper.
         /// </summary>
@@ -26,7 +29,7 @@ public sealed partial class WidgetContext : global::System.Runtime.InteropServic
         /// A null native pointer maps to a null WidgetContext.
         /// </summary>
         public static WidgetContext FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<WidgetContext>.FromAbi(thisPtr);
-        internal WidgetContext(global::WinRT.IObjectReference objRef) { _inner = objRef.As(global::WinRT.Interop.IID.IID_Microsoft_Windows_Widgets_Providers_IWidgetContext); }
+        internal WidgetContext(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new Guid(InterfaceIds.WidgetContextIid())); }
         /// <summary>
         /// Two wrappers over the same native context compare equal.
         /// </summary>
@@ -62,7 +65,7 @@ public sealed partial class WidgetContext : global::System.Runtime.InteropServic
         /// <summary>
         /// WidgetSize comes back by value from the ABI call.
         /// </summary>
-        public Microsoft.Windows.Widgets.Providers.WidgetSize Size => ABI.Microsoft.Windows.Widgets.Providers.IWidgetContextMethods.get_Size(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetContext);
+        public Microsoft.Windows.Widgets.WidgetSize Size => ABI.Microsoft.Windows.Widgets.Providers.IWidgetContextMethods.get_Size(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetContext);
         bool IsOverridableInterface(in Guid iid)
         {
             return false;

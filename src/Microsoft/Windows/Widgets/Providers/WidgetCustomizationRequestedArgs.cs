@@ -10,7 +10,7 @@ namespace Microsoft.Windows.Widgets.Providers {
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.WidgetCustomizationRequestedArgs))]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Microsoft.Windows.Widgets.Providers.IWidgetCustomizationRequestedArgs))]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.Providers.WidgetContract), 131072u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 131072u)]
     public sealed class WidgetCustomizationRequestedArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable {
         private readonly WinRT.IObjectReference _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;

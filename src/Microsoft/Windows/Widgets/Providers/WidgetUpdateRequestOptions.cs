@@ -11,6 +11,10 @@ namespace Microsoft.Windows.Widgets.Providers
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 65536u)]
     public sealed partial class WidgetUpdateRequestOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>? _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
+        private static global::WinRT.IObjectReference? ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsStatics;
         private global::System.IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions => _inner;
 #pragma warning disable 0414
@@ -134,6 +138,10 @@ namespace Microsoft.Windows.Widgets.Providers
         }
         internal sealed partial class _IWidgetUpdateRequestOptionsFactory : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>? _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
+            private readonly global::WinRT.IObjectReference _obj;
+            public global::System.IntPtr CreateInstance(string widgetId) => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsFactoryMethods.CreateInstance(_obj, widgetId);
             /// <summary>
             /// Fetches the factory interface once. Its IID comes from the helper type of the
             /// factory interface.

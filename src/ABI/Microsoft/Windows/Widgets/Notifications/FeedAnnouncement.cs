@@ -17,13 +17,13 @@ namespace ABI.Microsoft.Windows.Widgets.Notifications
         /// projected type.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement obj) => 
-            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIIDs.GetFeedAnnouncementIID())) : null;
+            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.FeedAnnouncementIid())) : null;
         /// <summary>
         /// Unlike CreateMarshaler, there is no null test here; the value is handed straight to
         /// MarshalInspectable along with the same interface ID.
         /// </summary>
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement obj) 
-            => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.GetFeedAnnouncementIID()));
+            => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.FeedAnnouncementIid()));
 
         /// <summary>
         /// A null reference maps to a zero pointer, so callers can pass a missing announcement

@@ -10,17 +10,18 @@ namespace ABI.Microsoft.Windows.Widgets.Notifications
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct FeedAnnouncementInvokedArgs
     {
+        public static global::System.ReadOnlySpan<byte> IID => InterfaceIds.FeedAnnouncementInvokedArgsIid();
         /// <summary>
         /// Returns null for a null argument. The IID from InterfaceIIDs decides which interface is
         /// requested on the object, so a mismatch would hand the native side the wrong vtable.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs obj) => 
-            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIIDs.GetFeedAnnouncementInvokedArgsIID())) : null;
+            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.FeedAnnouncementInvokedArgsIid())) : null;
         /// <summary>
         /// Produces a value-type reference without the null test done in CreateMarshaler.
         /// </summary>
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs obj) 
-            => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.GetFeedAnnouncementInvokedArgsIID()));
+            => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.FeedAnnouncementInvokedArgsIid()));
 
         /// <summary>
         /// A null input gives zero, so an absent args object crosses as a null pointer.

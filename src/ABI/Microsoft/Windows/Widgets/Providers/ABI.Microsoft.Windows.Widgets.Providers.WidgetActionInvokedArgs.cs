@@ -24,7 +24,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
         /// </summary>
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Providers.WidgetActionInvokedArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetActionInvokedArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
            obj,
-           new Guid("5da42f0f-7215-5249-abb3-26d27eeca664")) : null;
+           new Guid(InterfaceIds.WidgetActionInvokedArgsIid())) : null;
 
         /// <summary>
         /// Unlike CreateMarshaler, this has no null check here. Null handling depends on
@@ -32,7 +32,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
         /// </summary>
         public static unsafe global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetActionInvokedArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
            obj,
-           new Guid("5da42f0f-7215-5249-abb3-26d27eeca664"));
+           new Guid(InterfaceIds.WidgetActionInvokedArgsIid()));
 
 
         /// <summary>

@@ -23,14 +23,14 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
         /// </summary>
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Providers.WidgetAnalyticsInfoReportedArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetAnalyticsInfoReportedArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
            obj,
-           new Guid("2a25e0e5-89ba-5ef0-84c0-19735c7af792")) : null;
+           new Guid(InterfaceIds.WidgetAnalyticsInfoReportedArgsIid())) : null;
 
         /// <summary>
         /// Uses the same GUID as CreateMarshaler, so both paths request the same interface.
         /// </summary>
         public static unsafe global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetAnalyticsInfoReportedArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
            obj,
-           new Guid("2a25e0e5-89ba-5ef0-84c0-19735c7af792"));
+           new Guid(InterfaceIds.WidgetAnalyticsInfoReportedArgsIid()));
 
 
         /// <summary>

@@ -22,14 +22,14 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
         /// </summary>
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Providers.WidgetContext obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
            obj,
-           new Guid("c6cf297c-3793-5ee6-900e-16ea296b8952")) : null;
+           new Guid(InterfaceIds.WidgetContextIid())) : null;
 
         /// <summary>
         /// Same GUID as CreateMarshaler. The value form avoids allocating an object reference.
         /// </summary>
         public static unsafe global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetContext obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
            obj,
-           new Guid("c6cf297c-3793-5ee6-900e-16ea296b8952"));
+           new Guid(InterfaceIds.WidgetContextIid()));
 
 
         /// <summary>

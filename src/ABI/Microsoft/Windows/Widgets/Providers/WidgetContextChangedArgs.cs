@@ -13,17 +13,18 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct WidgetContextChangedArgs
     {
+        public static Guid IID => new Guid(InterfaceIds.WidgetContextChangedArgsIid());
         /// <summary>
         /// Returns null for a null object; otherwise wraps it under the interface identified by
         /// this GUID, which must stay identical to the one in CreateMarshaler2.
         /// </summary>
         public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs obj) =>
-            obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("46030432-31BA-50AF-B88C-207FD8E744FF"), true);
+            obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.WidgetContextChangedArgsIid()), true);
         /// <summary>
         /// Unlike CreateMarshaler, no null check here, so null handling rests on
         /// MarshalInspectable.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("46030432-31BA-50AF-B88C-207FD8E744FF"), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.WidgetContextChangedArgsIid()), true);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs.FromAbi(thisPtr);
         /// <summary>

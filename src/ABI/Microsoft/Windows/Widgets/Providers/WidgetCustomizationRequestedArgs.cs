@@ -13,17 +13,18 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct WidgetCustomizationRequestedArgs
     {
+        public static Guid IID => new Guid(InterfaceIds.WidgetCustomizationRequestedArgsIid());
         /// <summary>
         /// A null object yields a null reference; otherwise it is wrapped under the interface with
         /// this GUID, which must match CreateMarshaler2 exactly.
         /// </summary>
         public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Providers.WidgetCustomizationRequestedArgs obj) =>
-            obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetCustomizationRequestedArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("75FF8F8C-99B0-5CE6-A4C2-02E50016ADC8"), true);
+            obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetCustomizationRequestedArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.WidgetCustomizationRequestedArgsIid()), true);
         /// <summary>
         /// No null check here, so null input is handled by MarshalInspectable rather than this
         /// method.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetCustomizationRequestedArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("75FF8F8C-99B0-5CE6-A4C2-02E50016ADC8"), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetCustomizationRequestedArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.WidgetCustomizationRequestedArgsIid()), true);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Windows.Widgets.Providers.WidgetCustomizationRequestedArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Windows.Widgets.Providers.WidgetCustomizationRequestedArgs.FromAbi(thisPtr);
         /// <summary>

@@ -13,16 +13,17 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct WidgetErrorInfoReportedArgs
     {
+        public static Guid IID => new Guid(InterfaceIds.WidgetErrorInfoReportedArgsIid());
         /// <summary>
         /// Null maps to a null reference; otherwise the object is wrapped under this GUID, which
         /// must stay equal to the one in CreateMarshaler2.
         /// </summary>
         public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs obj) =>
-            obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("AEBE2BCD-CA0B-56EC-B4E0-071E03E78FD7"), true);
+            obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.WidgetErrorInfoReportedArgsIid()), true);
         /// <summary>
         /// Carries no null check of its own, so null input falls through to MarshalInspectable.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("AEBE2BCD-CA0B-56EC-B4E0-071E03E78FD7"), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.WidgetErrorInfoReportedArgsIid()), true);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs.FromAbi(thisPtr);
         /// <summary>

@@ -13,16 +13,17 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct WidgetInfo
     {
+        public static Guid IID => new Guid(InterfaceIds.WidgetInfoIid());
         /// <summary>
         /// Returns null for null input; otherwise wraps the object under this GUID, which must
         /// match the one in CreateMarshaler2.
         /// </summary>
         public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Providers.WidgetInfo obj) =>
-            obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetInfo>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("FC949C2A-BB60-5449-B1DE-EF69869FB7F2"), true);
+            obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetInfo>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.WidgetInfoIid()), true);
         /// <summary>
         /// No null check here; null handling rests on MarshalInspectable.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("FC949C2A-BB60-5449-B1DE-EF69869FB7F2"), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.WidgetInfoIid()), true);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Windows.Widgets.Providers.WidgetInfo FromAbi(IntPtr thisPtr) => global::Microsoft.Windows.Widgets.Providers.WidgetInfo.FromAbi(thisPtr);
         /// <summary>

@@ -13,6 +13,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct WidgetManager
     {
+        public static Guid IID => new Guid(InterfaceIds.WidgetManagerIid());
         /// <summary>
         /// The cast to IWidgetManager is required because the marshaler works on that interface;
         /// null still returns null.

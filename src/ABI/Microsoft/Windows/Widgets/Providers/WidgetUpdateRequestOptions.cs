@@ -18,11 +18,11 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
         /// must equal the one in CreateMarshaler2.
         /// </summary>
         public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions obj) =>
-            obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("2C63C30E-9867-5AF9-A82E-FA06A6572130"), true);
+            obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.WidgetUpdateRequestOptionsIid()), true);
         /// <summary>
         /// No null check of its own; null handling rests on MarshalInspectable.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("2C63C30E-9867-5AF9-A82E-FA06A6572130"), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.WidgetUpdateRequestOptionsIid()), true);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions FromAbi(IntPtr thisPtr) => global::Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions.FromAbi(thisPtr);
         /// <summary>

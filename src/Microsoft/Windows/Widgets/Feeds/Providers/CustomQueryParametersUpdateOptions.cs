@@ -8,6 +8,9 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
     public sealed partial class CustomQueryParametersUpdateOptions :
     global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_ICustomQueryParametersUpdateOptions => _inner;
         private global::Microsoft.Windows.Widgets.Feeds.Providers.ICustomQueryParametersUpdateOptions _default => null;
@@ -82,6 +85,11 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
 
         internal sealed partial class _ICustomQueryParametersUpdateOptionsFactory : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            private readonly global::WinRT.IObjectReference _obj;
+            private static readonly _ICustomQueryParametersUpdateOptionsFactory _instance;
+            public global::System.IntPtr CreateInstance(string feedProviderDefinitionId, string customQueryParameters) => global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.ICustomQueryParametersUpdateOptionsFactoryMethods.CreateInstance(_obj, feedProviderDefinitionId, customQueryParameters);
             private nint ThisPtr => _obj.ThisPtr;
             /// <summary>
             /// Resolves the activation factory once and casts it to the factory interface named by

@@ -8,6 +8,9 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
     public sealed partial class FeedAnalyticsInfoReportedArgs :
     global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Falls back to the native object while _inner is unset, so ThisPtr is usable throughout
         /// construction.

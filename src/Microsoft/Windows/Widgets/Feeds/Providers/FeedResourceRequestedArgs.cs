@@ -9,6 +9,9 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WidgetContract), 327680u)]
     public sealed partial class FeedResourceRequestedArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Falls back to the native object reference when _inner is unset, so the pointer still
         /// resolves for any instance whose wrapped reference comes from the runtime.

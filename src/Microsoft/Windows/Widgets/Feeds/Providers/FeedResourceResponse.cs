@@ -9,6 +9,9 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WidgetContract), 327680u)]
     public sealed partial class FeedResourceResponse : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Same pointer fallback as in the request arguments: _inner first, otherwise the native
         /// object reference.
@@ -140,6 +143,9 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
 
         internal sealed partial class _IFeedResourceResponseFactory : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public global::System.IntPtr CreateInstance(global::Windows.Storage.Streams.IRandomAccessStreamReference content, string reasonPhrase, int statusCode) => global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedResourceResponseFactoryMethods.CreateInstance(_obj, content, reasonPhrase, statusCode);
             private nint ThisPtr => _obj.ThisPtr;
             /// <summary>
             /// Fetches the activation factory for the response class through the

@@ -87,4 +87,83 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers {
         /// </summary>
         IRandomAccessStreamReference Content { get; }
     }
+
+    /// <summary>
+    /// Public interface that a feed provider app implements; the board calls it as the user
+    /// enables and disables the provider and its feeds.
+    /// </summary>
+    [ContractVersion(typeof(WidgetContract), 262144u)]
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("7293A12B-0329-458D-AC25-5332BE478FDE")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedProvider))]
+    public interface IFeedProvider
+    {
+        void OnFeedProviderEnabled(FeedProviderEnabledArgs args);
+        void OnFeedProviderDisabled(FeedProviderDisabledArgs args);
+        void OnFeedEnabled(FeedEnabledArgs args);
+        void OnFeedDisabled(FeedDisabledArgs args);
+        void OnCustomQueryParametersRequested(CustomQueryParametersRequestedArgs args);
+    }
+
+    [ContractVersion(typeof(WidgetContract), 327680u)]
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("E1B6266D-88A0-416C-9440-E341CB047CD3")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedResourceProvider))]
+    public interface IFeedResourceProvider
+    {
+        void OnResourceRequested(FeedResourceRequestedArgs args);
+    }
+
+    [ContractVersion(typeof(WidgetContract), 327680u)]
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("60C2442A-4C9D-4880-BA26-CACA9E567DD4")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedProviderMessage))]
+    public interface IFeedProviderMessage
+    {
+        void OnMessageReceived(FeedMessageReceivedArgs args);
+    }
+
+    [ContractVersion(typeof(WidgetContract), 327680u)]
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("F6885791-3085-4BD7-9CB1-4F1354C3A687")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedProviderAnalytics))]
+    public interface IFeedProviderAnalytics
+    {
+        void OnAnalyticsInfoReported(FeedAnalyticsInfoReportedArgs args);
+    }
+
+    [ContractVersion(typeof(WidgetContract), 327680u)]
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("6611E00A-D86C-49A3-9381-B7DA67EE62DC")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedProviderErrors))]
+    public interface IFeedProviderErrors
+    {
+        void OnErrorInfoReported(FeedErrorInfoReportedArgs args);
+    }
+
+    [ContractVersion(typeof(WidgetContract), 327680u)]
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("5D44AE2A-072C-4DF9-9FE5-34D5D2E9FF63")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedAnnouncementInvokedTarget))]
+    public interface IFeedAnnouncementInvokedTarget
+    {
+        void OnAnnouncementInvoked(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs args);
+    }
+
+    /// <summary>
+    /// Factory interfaces of the activatable classes; their IIDs are their ABI types' own GUIDs.
+    /// </summary>
+    [ContractVersion(typeof(WidgetContract), 327680u)]
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedResourceResponseFactory))]
+    interface IFeedResourceResponseFactory
+    {
+    }
+
+    [ContractVersion(typeof(WidgetContract), 262144u)]
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.ICustomQueryParametersUpdateOptionsFactory))]
+    interface ICustomQueryParametersUpdateOptionsFactory
+    {
+    }
 }

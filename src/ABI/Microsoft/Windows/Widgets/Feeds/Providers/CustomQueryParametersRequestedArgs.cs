@@ -11,18 +11,19 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CustomQueryParametersRequestedArgs
     {
+        public static global::System.ReadOnlySpan<byte> IID => InterfaceIds.CustomQueryParametersRequestedArgsIid();
         /// <summary>
         /// A null request becomes a null reference instead of failing. The interface ID taken from
         /// InterfaceIIDs must stay the one for this args type, since it selects the interface the
         /// native side sees.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs obj) => 
-            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIIDs.GetCustomQueryParametersRequestedArgsIID())) : null;
+            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.CustomQueryParametersRequestedArgsIid())) : null;
         /// <summary>
         /// Passes the object on with the same interface ID. This path has no null check of its own.
         /// </summary>
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs obj) 
-            => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.GetCustomQueryParametersRequestedArgsIID()));
+            => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.CustomQueryParametersRequestedArgsIid()));
 
         /// <summary>
         /// A null reference gives a zero pointer, so nothing is dereferenced for a missing request.

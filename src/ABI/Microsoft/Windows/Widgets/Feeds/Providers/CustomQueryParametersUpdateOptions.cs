@@ -11,18 +11,19 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CustomQueryParametersUpdateOptions
     {
+        public static global::System.ReadOnlySpan<byte> IID => InterfaceIds.CustomQueryParametersUpdateOptionsIid();
         /// <summary>
         /// A null options object gives null rather than an exception. The IID from InterfaceIIDs
         /// picks the interface requested on the object and must correspond to this options type.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions obj) => 
-            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIIDs.GetCustomQueryParametersUpdateOptionsIID())) : null;
+            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.CustomQueryParametersUpdateOptionsIid())) : null;
         /// <summary>
         /// Same IID as CreateMarshaler, but the object goes to MarshalInspectable without a null
         /// test here.
         /// </summary>
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions obj) 
-            => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.GetCustomQueryParametersUpdateOptionsIID()));
+            => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.CustomQueryParametersUpdateOptionsIid()));
 
         /// <summary>
         /// A null reference yields zero, so absent options cross the boundary as a null pointer.

@@ -10,18 +10,19 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct FeedAnalyticsInfoReportedArgs
     {
+        public static global::System.ReadOnlySpan<byte> IID => InterfaceIds.FeedAnalyticsInfoReportedArgsIid();
         /// <summary>
         /// A null report maps to a null reference. The interface ID must remain the one for this
         /// args type, since it selects which interface the native side receives.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs obj) => 
-            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIIDs.GetFeedAnalyticsInfoReportedArgsIID())) : null;
+            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.FeedAnalyticsInfoReportedArgsIid())) : null;
         /// <summary>
         /// Hands the object and the same interface ID to MarshalInspectable; this method adds no
         /// null check.
         /// </summary>
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs obj) 
-            => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.GetFeedAnalyticsInfoReportedArgsIID()));
+            => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.FeedAnalyticsInfoReportedArgsIid()));
 
         /// <summary>
         /// A null reference becomes a zero pointer, so an absent report needs no special case.

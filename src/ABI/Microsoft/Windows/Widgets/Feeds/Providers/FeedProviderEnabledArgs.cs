@@ -18,12 +18,12 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
         /// The marshaler asks for the interface identified by the class IID, so the native side
         /// receives the default interface rather than a bare IUnknown.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderEnabledArgs obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderEnabledArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(GuidData.FeedProviderEnabledArgsIID()), true);
+        public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderEnabledArgs obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderEnabledArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.FeedProviderEnabledArgsIid()), true);
         /// <summary>
         /// Unlike CreateMarshaler this does not check for null; the null case is left to
         /// MarshalInspectable.
         /// </summary>
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderEnabledArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(GuidData.FeedProviderEnabledArgsIID()), true);
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderEnabledArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.FeedProviderEnabledArgsIid()), true);
         public static nint GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderEnabledArgs FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderEnabledArgs.FromAbi(thisPtr);
         /// <summary>

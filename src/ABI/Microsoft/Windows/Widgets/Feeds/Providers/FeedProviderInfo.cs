@@ -16,8 +16,8 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
         /// <summary>
         /// A null object yields a null reference, and GetAbi then turns it into a zero handle.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(GuidData.FeedProviderInfoIID()), true);
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(GuidData.FeedProviderInfoIID()), true);
+        public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.FeedProviderInfoIid()), true);
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.FeedProviderInfoIid()), true);
         public static nint GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo.FromAbi(thisPtr);
         /// <summary>

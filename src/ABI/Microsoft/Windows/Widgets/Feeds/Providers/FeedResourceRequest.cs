@@ -15,8 +15,8 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
         /// The final true argument is passed unchanged to every CreateMarshaler call in these
         /// wrappers, and it must stay consistent with CreateMarshaler2.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequest obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequest>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(GuidData.FeedResourceRequestIID()), true);
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequest obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(GuidData.FeedResourceRequestIID()), true);
+        public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequest obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequest>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.FeedResourceRequestIid()), true);
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequest obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.FeedResourceRequestIid()), true);
         public static nint GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequest FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequest.FromAbi(thisPtr);
         /// <summary>

@@ -18,8 +18,8 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
         /// The reference that is returned wraps the object for the requested IID; pass it to
         /// DisposeMarshaler once the call is complete.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequestedArgs obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequestedArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(GuidData.FeedResourceRequestedArgsIID()), true);
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequestedArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(GuidData.FeedResourceRequestedArgsIID()), true);
+        public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequestedArgs obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequestedArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.FeedResourceRequestedArgsIid()), true);
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequestedArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.FeedResourceRequestedArgsIid()), true);
         public static nint GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequestedArgs FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceRequestedArgs.FromAbi(thisPtr);
         /// <summary>

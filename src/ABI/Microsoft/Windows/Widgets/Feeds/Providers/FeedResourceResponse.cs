@@ -15,8 +15,8 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
         /// Both marshaler paths must use the same IID, or the native side would receive a different
         /// interface depending on the path.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceResponse obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceResponse>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(GuidData.FeedResourceResponseIID()), true);
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceResponse obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(GuidData.FeedResourceResponseIID()), true);
+        public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceResponse obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceResponse>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIds.FeedResourceResponseIid()), true);
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceResponse obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIds.FeedResourceResponseIid()), true);
         public static nint GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceResponse FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Feeds.Providers.FeedResourceResponse.FromAbi(thisPtr);
         /// <summary>

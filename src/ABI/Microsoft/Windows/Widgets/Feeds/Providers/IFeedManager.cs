@@ -17,6 +17,26 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The array goes back as a receive array: its length, and a block of provider pointers
+        /// that the caller now owns.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_GetEnabledFeedProviders_0(IntPtr thisPtr, int* __retvalSize, IntPtr* __retval)
+        {
+            try
+            {
+                (*__retvalSize, *__retval) = global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo.FromManagedArray(ComWrappersSupport.FindObject<global::Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager>(thisPtr).GetEnabledFeedProviders());
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        /// <summary>
         /// Entry point for native callers; the managed object is looked up from thisPtr.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]

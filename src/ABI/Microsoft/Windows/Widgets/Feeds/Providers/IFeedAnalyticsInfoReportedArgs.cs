@@ -1,0 +1,62 @@
+namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
+{
+    /// <summary>
+    /// ABI type of IFeedAnalyticsInfoReportedArgs, which only the host implements: it serves the interface
+    /// natively, and IFeedAnalyticsInfoReportedArgsMethods calls it.
+    /// </summary>
+    internal interface IFeedAnalyticsInfoReportedArgs
+    {
+    }
+
+    /// <summary>
+    /// Calls the native IFeedAnalyticsInfoReportedArgs through its vtable. Slots from 6 on:
+    /// get_AnalyticsJson, get_FeedDefinitionId, get_FeedProviderDefinitionId.
+    /// </summary>
+    internal static class IFeedAnalyticsInfoReportedArgsMethods
+    {
+        public static unsafe string get_AnalyticsJson(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string get_FeedDefinitionId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string get_FeedProviderDefinitionId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+    }
+}

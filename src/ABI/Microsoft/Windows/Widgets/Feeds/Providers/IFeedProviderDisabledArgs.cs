@@ -1,0 +1,34 @@
+namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
+{
+    /// <summary>
+    /// ABI type of IFeedProviderDisabledArgs, which only the host implements: it serves the interface
+    /// natively, and IFeedProviderDisabledArgsMethods calls it.
+    /// </summary>
+    internal interface IFeedProviderDisabledArgs
+    {
+    }
+
+    /// <summary>
+    /// Calls the native IFeedProviderDisabledArgs through its vtable. Slots from 6 on:
+    /// get_FeedProviderDefinitionId.
+    /// </summary>
+    internal static class IFeedProviderDisabledArgsMethods
+    {
+        public static global::System.Guid IID => new global::System.Guid(InterfaceIds.FeedProviderDisabledArgsIid());
+
+        public static unsafe string get_FeedProviderDefinitionId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+    }
+}

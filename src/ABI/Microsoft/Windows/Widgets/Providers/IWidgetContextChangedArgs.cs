@@ -1,0 +1,32 @@
+namespace ABI.Microsoft.Windows.Widgets.Providers
+{
+    /// <summary>
+    /// ABI type of IWidgetContextChangedArgs, which only the host implements: it serves the interface
+    /// natively, and IWidgetContextChangedArgsMethods calls it.
+    /// </summary>
+    internal interface IWidgetContextChangedArgs
+    {
+    }
+
+    /// <summary>
+    /// Calls the native IWidgetContextChangedArgs through its vtable. Slots from 6 on:
+    /// get_WidgetContext.
+    /// </summary>
+    internal static class IWidgetContextChangedArgsMethods
+    {
+        public static unsafe global::Microsoft.Windows.Widgets.Providers.WidgetContext get_WidgetContext(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                return global::ABI.Microsoft.Windows.Widgets.Providers.WidgetContext.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Microsoft.Windows.Widgets.Providers.WidgetContext.DisposeAbi(__retval);
+            }
+        }
+    }
+}
