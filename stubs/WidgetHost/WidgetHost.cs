@@ -5,6 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Windows.Widgets;
+using Microsoft.Windows.Widgets.Feeds.Providers;
+using Microsoft.Windows.Widgets.Notifications;
 using Microsoft.Windows.Widgets.Providers;
 using WinRT;
 
@@ -40,6 +42,10 @@ namespace WidgetHost
                     _current = new Host();
                     Register<WidgetManager>(new WidgetManagerFactory(new Manager(_current)));
                     Register<WidgetUpdateRequestOptions>(new WidgetUpdateRequestOptionsFactory());
+                    Register<FeedManager>(new FeedManagerFactory(new FeedManagerService(_current)));
+                    Register<CustomQueryParametersUpdateOptions>(new CustomQueryParametersUpdateOptionsObject.Factory());
+                    Register<FeedResourceResponse>(new FeedResourceResponseObject.Factory());
+                    Register<FeedAnnouncement>(new Announcement.Factory());
                 }
                 return _current;
             }
