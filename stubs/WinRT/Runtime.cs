@@ -86,9 +86,9 @@ namespace WinRT
 
     public sealed class WindowsRuntimeTypeAttribute : Attribute
     {
-        public WindowsRuntimeTypeAttribute(string sourceMetadata) => SourceMetadata = sourceMetadata;
-
-        public string SourceMetadata { get; }
+        public WindowsRuntimeTypeAttribute(string sourceMetadata)
+        {
+        }
     }
 
     /// <summary>
@@ -103,15 +103,15 @@ namespace WinRT
 
     public sealed class ProjectedRuntimeClassAttribute : Attribute
     {
-        public ProjectedRuntimeClassAttribute(Type defaultInterface) => DefaultInterface = defaultInterface;
-
-        public Type DefaultInterface { get; }
+        public ProjectedRuntimeClassAttribute(Type defaultInterface)
+        {
+        }
     }
 
     public sealed class ObjectReferenceWrapperAttribute : Attribute
     {
-        public ObjectReferenceWrapperAttribute(string objectReferenceField) => ObjectReferenceField = objectReferenceField;
-
-        public string ObjectReferenceField { get; }
+        public ObjectReferenceWrapperAttribute(string objectReferenceField)
+        {
+        }
     }
 }

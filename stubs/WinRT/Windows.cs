@@ -10,13 +10,7 @@ namespace Windows.Foundation.Metadata
     {
         public ContractVersionAttribute(Type contract, uint version)
         {
-            Contract = contract;
-            Version = version;
         }
-
-        public Type Contract { get; }
-
-        public uint Version { get; }
     }
 }
 

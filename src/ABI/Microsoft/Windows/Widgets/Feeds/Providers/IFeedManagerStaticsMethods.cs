@@ -1,14 +1,6 @@
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
     /// <summary>
-    /// ABI type of IFeedManagerStatics, which only the host implements: it serves the interface
-    /// natively, and IFeedManagerStaticsMethods calls it.
-    /// </summary>
-    internal interface IFeedManagerStatics
-    {
-    }
-
-    /// <summary>
     /// Calls the native IFeedManagerStatics through its vtable. Slots from 6 on: GetDefault.
     /// </summary>
     internal static class IFeedManagerStaticsMethods

@@ -1,14 +1,6 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
     /// <summary>
-    /// ABI type of IWidgetManagerStatics, which only the host implements: it serves the interface
-    /// natively, and IWidgetManagerStaticsMethods calls it.
-    /// </summary>
-    internal interface IWidgetManagerStatics
-    {
-    }
-
-    /// <summary>
     /// Calls the native IWidgetManagerStatics through its vtable. Slots from 6 on: GetDefault.
     /// </summary>
     internal static class IWidgetManagerStaticsMethods
