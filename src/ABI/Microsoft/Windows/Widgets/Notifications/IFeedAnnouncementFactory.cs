@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Notifications
 {
     /// <summary>
-    /// ABI type of IFeedAnnouncementFactory. It carries no GUID of its own, so the factory's IID is this
-    /// type's GUID, which the host asks for through the same GuidGenerator call.
+    /// ABI type of IFeedAnnouncementFactory. It carries no GUID of its own, so the factory's IID is
+    /// this type's GUID, which the host asks for through the same GuidGenerator call.
     /// </summary>
     internal interface IFeedAnnouncementFactory
     {

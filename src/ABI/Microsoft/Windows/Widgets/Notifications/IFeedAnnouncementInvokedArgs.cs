@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Notifications
 {
     /// <summary>
-    /// ABI type of IFeedAnnouncementInvokedArgs, which only the host implements: it serves the interface
-    /// natively, and IFeedAnnouncementInvokedArgsMethods calls it.
+    /// ABI type of IFeedAnnouncementInvokedArgs, which only the host implements: it serves the
+    /// interface natively, and IFeedAnnouncementInvokedArgsMethods calls it.
     /// </summary>
     internal interface IFeedAnnouncementInvokedArgs
     {

@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
     /// <summary>
-    /// ABI type of IWidgetActionInvokedArgs, which only the host implements: it serves the interface
-    /// natively, and IWidgetActionInvokedArgsMethods calls it.
+    /// ABI type of IWidgetActionInvokedArgs, which only the host implements: it serves the
+    /// interface natively, and IWidgetActionInvokedArgsMethods calls it.
     /// </summary>
     internal interface IWidgetActionInvokedArgs
     {

@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
     /// <summary>
-    /// ABI type of IWidgetAnalyticsInfoReportedArgs, which only the host implements: it serves the interface
-    /// natively, and IWidgetAnalyticsInfoReportedArgsMethods calls it.
+    /// ABI type of IWidgetAnalyticsInfoReportedArgs, which only the host implements: it serves the
+    /// interface natively, and IWidgetAnalyticsInfoReportedArgsMethods calls it.
     /// </summary>
     internal interface IWidgetAnalyticsInfoReportedArgs
     {

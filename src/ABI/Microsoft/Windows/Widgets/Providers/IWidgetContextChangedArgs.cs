@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
     /// <summary>
-    /// ABI type of IWidgetContextChangedArgs, which only the host implements: it serves the interface
-    /// natively, and IWidgetContextChangedArgsMethods calls it.
+    /// ABI type of IWidgetContextChangedArgs, which only the host implements: it serves the
+    /// interface natively, and IWidgetContextChangedArgsMethods calls it.
     /// </summary>
     internal interface IWidgetContextChangedArgs
     {

@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
     /// <summary>
-    /// ABI type of IWidgetCustomizationRequestedArgs, which only the host implements: it serves the interface
-    /// natively, and IWidgetCustomizationRequestedArgsMethods calls it.
+    /// ABI type of IWidgetCustomizationRequestedArgs, which only the host implements: it serves the
+    /// interface natively, and IWidgetCustomizationRequestedArgsMethods calls it.
     /// </summary>
     internal interface IWidgetCustomizationRequestedArgs
     {

@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
     /// <summary>
-    /// ABI type of IWidgetErrorInfoReportedArgs, which only the host implements: it serves the interface
-    /// natively, and IWidgetErrorInfoReportedArgsMethods calls it.
+    /// ABI type of IWidgetErrorInfoReportedArgs, which only the host implements: it serves the
+    /// interface natively, and IWidgetErrorInfoReportedArgsMethods calls it.
     /// </summary>
     internal interface IWidgetErrorInfoReportedArgs
     {

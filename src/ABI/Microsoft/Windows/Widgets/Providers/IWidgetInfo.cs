@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
     /// <summary>
-    /// ABI type of IWidgetInfo, which only the host implements: it serves the interface
-    /// natively, and IWidgetInfoMethods calls it.
+    /// ABI type of IWidgetInfo, which only the host implements: it serves the interface natively,
+    /// and IWidgetInfoMethods calls it.
     /// </summary>
     internal interface IWidgetInfo
     {

@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
     /// <summary>
-    /// ABI type of IWidgetUpdateRequestOptions, which only the host implements: it serves the interface
-    /// natively, and IWidgetUpdateRequestOptionsMethods calls it.
+    /// ABI type of IWidgetUpdateRequestOptions, which only the host implements: it serves the
+    /// interface natively, and IWidgetUpdateRequestOptionsMethods calls it.
     /// </summary>
     internal interface IWidgetUpdateRequestOptions
     {

@@ -1,8 +1,9 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
     /// <summary>
-    /// ABI type of IWidgetUpdateRequestOptionsFactory. It carries no GUID of its own, so the factory's IID is this
-    /// type's GUID, which the host asks for through the same GuidGenerator call.
+    /// ABI type of IWidgetUpdateRequestOptionsFactory. It carries no GUID of its own, so the
+    /// factory's IID is this type's GUID, which the host asks for through the same GuidGenerator
+    /// call.
     /// </summary>
     internal interface IWidgetUpdateRequestOptionsFactory
     {

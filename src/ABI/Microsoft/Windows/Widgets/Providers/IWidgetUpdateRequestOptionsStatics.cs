@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
     /// <summary>
-    /// ABI type of IWidgetUpdateRequestOptionsStatics, which only the host implements: it serves the interface
-    /// natively, and IWidgetUpdateRequestOptionsStaticsMethods calls it.
+    /// ABI type of IWidgetUpdateRequestOptionsStatics, which only the host implements: it serves
+    /// the interface natively, and IWidgetUpdateRequestOptionsStaticsMethods calls it.
     /// </summary>
     internal interface IWidgetUpdateRequestOptionsStatics
     {

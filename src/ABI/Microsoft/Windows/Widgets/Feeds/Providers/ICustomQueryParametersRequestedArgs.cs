@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
     /// <summary>
-    /// ABI type of ICustomQueryParametersRequestedArgs, which only the host implements: it serves the interface
-    /// natively, and ICustomQueryParametersRequestedArgsMethods calls it.
+    /// ABI type of ICustomQueryParametersRequestedArgs, which only the host implements: it serves
+    /// the interface natively, and ICustomQueryParametersRequestedArgsMethods calls it.
     /// </summary>
     internal interface ICustomQueryParametersRequestedArgs
     {

@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
     /// <summary>
-    /// ABI type of ICustomQueryParametersUpdateOptions, which only the host implements: it serves the interface
-    /// natively, and ICustomQueryParametersUpdateOptionsMethods calls it.
+    /// ABI type of ICustomQueryParametersUpdateOptions, which only the host implements: it serves
+    /// the interface natively, and ICustomQueryParametersUpdateOptionsMethods calls it.
     /// </summary>
     internal interface ICustomQueryParametersUpdateOptions
     {

@@ -1,8 +1,9 @@
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
     /// <summary>
-    /// ABI type of ICustomQueryParametersUpdateOptionsFactory. It carries no GUID of its own, so the factory's IID is this
-    /// type's GUID, which the host asks for through the same GuidGenerator call.
+    /// ABI type of ICustomQueryParametersUpdateOptionsFactory. It carries no GUID of its own, so
+    /// the factory's IID is this type's GUID, which the host asks for through the same
+    /// GuidGenerator call.
     /// </summary>
     internal interface ICustomQueryParametersUpdateOptionsFactory
     {

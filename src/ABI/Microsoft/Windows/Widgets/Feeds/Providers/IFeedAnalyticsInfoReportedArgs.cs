@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
     /// <summary>
-    /// ABI type of IFeedAnalyticsInfoReportedArgs, which only the host implements: it serves the interface
-    /// natively, and IFeedAnalyticsInfoReportedArgsMethods calls it.
+    /// ABI type of IFeedAnalyticsInfoReportedArgs, which only the host implements: it serves the
+    /// interface natively, and IFeedAnalyticsInfoReportedArgsMethods calls it.
     /// </summary>
     internal interface IFeedAnalyticsInfoReportedArgs
     {

@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
     /// <summary>
-    /// ABI type of IFeedErrorInfoReportedArgs, which only the host implements: it serves the interface
-    /// natively, and IFeedErrorInfoReportedArgsMethods calls it.
+    /// ABI type of IFeedErrorInfoReportedArgs, which only the host implements: it serves the
+    /// interface natively, and IFeedErrorInfoReportedArgsMethods calls it.
     /// </summary>
     internal interface IFeedErrorInfoReportedArgs
     {

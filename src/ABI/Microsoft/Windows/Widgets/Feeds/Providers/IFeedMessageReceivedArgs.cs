@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
     /// <summary>
-    /// ABI type of IFeedMessageReceivedArgs, which only the host implements: it serves the interface
-    /// natively, and IFeedMessageReceivedArgsMethods calls it.
+    /// ABI type of IFeedMessageReceivedArgs, which only the host implements: it serves the
+    /// interface natively, and IFeedMessageReceivedArgsMethods calls it.
     /// </summary>
     internal interface IFeedMessageReceivedArgs
     {

@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
     /// <summary>
-    /// ABI type of IFeedProviderDisabledArgs, which only the host implements: it serves the interface
-    /// natively, and IFeedProviderDisabledArgsMethods calls it.
+    /// ABI type of IFeedProviderDisabledArgs, which only the host implements: it serves the
+    /// interface natively, and IFeedProviderDisabledArgsMethods calls it.
     /// </summary>
     internal interface IFeedProviderDisabledArgs
     {

@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
     /// <summary>
-    /// ABI type of IFeedProviderEnabledArgs, which only the host implements: it serves the interface
-    /// natively, and IFeedProviderEnabledArgsMethods calls it.
+    /// ABI type of IFeedProviderEnabledArgs, which only the host implements: it serves the
+    /// interface natively, and IFeedProviderEnabledArgsMethods calls it.
     /// </summary>
     internal interface IFeedProviderEnabledArgs
     {

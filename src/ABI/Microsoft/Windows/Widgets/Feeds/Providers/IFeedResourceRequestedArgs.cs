@@ -1,8 +1,8 @@
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
     /// <summary>
-    /// ABI type of IFeedResourceRequestedArgs, which only the host implements: it serves the interface
-    /// natively, and IFeedResourceRequestedArgsMethods calls it.
+    /// ABI type of IFeedResourceRequestedArgs, which only the host implements: it serves the
+    /// interface natively, and IFeedResourceRequestedArgsMethods calls it.
     /// </summary>
     internal interface IFeedResourceRequestedArgs
     {
