@@ -30,15 +30,7 @@ namespace WinRT
         /// <summary>
         /// Frees a receive array of HSTRINGs, (length, data) as the callee allocated it.
         /// </summary>
-        public static void DisposeAbiArray(object box)
-        {
-            var (length, data) = ((int, IntPtr))box;
-            for (int i = 0; i < length; i++)
-            {
-                DisposeAbi(((IntPtr*)data)[i]);
-            }
-            Marshal.FreeCoTaskMem(data);
-        }
+        public static void DisposeAbiArray(object box) => MarshalInterfaceHelper<string>.DisposeAbiArray(box, DisposeAbi);
     }
 
     /// <summary>
@@ -116,15 +108,7 @@ namespace WinRT
         /// <summary>
         /// Releases each pointer of a (length, data) array and frees the array.
         /// </summary>
-        public static void DisposeAbiArray(object box)
-        {
-            var (length, data) = ((int, IntPtr))box;
-            for (int i = 0; i < length; i++)
-            {
-                DisposeAbi(((IntPtr*)data)[i]);
-            }
-            Marshal.FreeCoTaskMem(data);
-        }
+        public static void DisposeAbiArray(object box) => MarshalInterfaceHelper<object>.DisposeAbiArray(box, DisposeAbi);
     }
 
     public static class MarshalInterface<T>
@@ -190,6 +174,19 @@ namespace WinRT
                 ((IntPtr*)data)[i] = fromManaged(array[i]);
             }
             return (array.Length, data);
+        }
+
+        /// <summary>
+        /// Disposes each element of a (length, data) array and frees the array.
+        /// </summary>
+        internal static void DisposeAbiArray(object box, Action<IntPtr> disposeAbi)
+        {
+            var (length, data) = ((int, IntPtr))box;
+            for (int i = 0; i < length; i++)
+            {
+                disposeAbi(((IntPtr*)data)[i]);
+            }
+            Marshal.FreeCoTaskMem(data);
         }
 
         public static void DisposeMarshalerArray(MarshalerArray array) => MarshalInspectable<object>.DisposeAbiArray((array.Length, array.Data));
