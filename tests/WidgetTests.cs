@@ -59,6 +59,16 @@ namespace Widgets.Tests
             Assert.Equal(("template", "data", "state", _host.Widgets[id].LastUpdateTime), (info.Template, info.Data, info.CustomState, info.LastUpdateTime));
             Assert.Equal((id, definitionId, WidgetSize.Large, false), (info.WidgetContext.Id, info.WidgetContext.DefinitionId, info.WidgetContext.Size, info.WidgetContext.IsActive));
             Assert.Equal("data", manager.GetWidgetInfos().Single(i => i.WidgetContext.Id == id).Data);
+
+            var native = ABI.Microsoft.Windows.Widgets.Providers.WidgetManager.FromManaged(manager);
+            try
+            {
+                Assert.Contains(id, ABI.Microsoft.Windows.Widgets.Providers.WidgetManager.FromAbi(native).GetWidgetIds());
+            }
+            finally
+            {
+                ABI.Microsoft.Windows.Widgets.Providers.WidgetManager.DisposeAbi(native);
+            }
         }
 
         [Fact]

@@ -24,7 +24,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
         /// This GUID must identify IWidgetManager; the cast throws if the object does not implement
         /// that interface.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetManager obj) => MarshalInterface<global::Microsoft.Windows.Widgets.Providers.IWidgetManager>.CreateMarshaler2((global::Microsoft.Windows.Widgets.Providers.IWidgetManager)obj, new Guid("0CA920E1-E3DC-509A-B6C8-37DC80CABBFC"));
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetManager obj) => MarshalInterface<global::Microsoft.Windows.Widgets.Providers.IWidgetManager>.CreateMarshaler2((global::Microsoft.Windows.Widgets.Providers.IWidgetManager)obj, new Guid(InterfaceIds.WidgetManagerIid()));
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Windows.Widgets.Providers.WidgetManager FromAbi(IntPtr thisPtr) => global::Microsoft.Windows.Widgets.Providers.WidgetManager.FromAbi(thisPtr);
         /// <summary>
