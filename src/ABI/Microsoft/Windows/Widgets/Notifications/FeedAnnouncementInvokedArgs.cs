@@ -12,7 +12,7 @@ namespace ABI.Microsoft.Windows.Widgets.Notifications
     {
         public static global::System.ReadOnlySpan<byte> IID => InterfaceIds.FeedAnnouncementInvokedArgsIid();
         /// <summary>
-        /// Returns null for a null argument. The IID from InterfaceIIDs decides which interface is
+        /// Returns null for a null argument. The IID from InterfaceIds decides which interface is
         /// requested on the object, so a mismatch would hand the native side the wrong vtable.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs obj) => 

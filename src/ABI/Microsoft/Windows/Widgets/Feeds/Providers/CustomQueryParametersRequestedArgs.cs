@@ -14,7 +14,7 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
         public static global::System.ReadOnlySpan<byte> IID => InterfaceIds.CustomQueryParametersRequestedArgsIid();
         /// <summary>
         /// A null request becomes a null reference instead of failing. The interface ID taken from
-        /// InterfaceIIDs must stay the one for this args type, since it selects the interface the
+        /// InterfaceIds must stay the one for this args type, since it selects the interface the
         /// native side sees.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs obj) => 

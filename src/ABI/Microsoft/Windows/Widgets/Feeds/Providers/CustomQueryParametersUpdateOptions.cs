@@ -13,7 +13,7 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
     {
         public static global::System.ReadOnlySpan<byte> IID => InterfaceIds.CustomQueryParametersUpdateOptionsIid();
         /// <summary>
-        /// A null options object gives null rather than an exception. The IID from InterfaceIIDs
+        /// A null options object gives null rather than an exception. The IID from InterfaceIds
         /// picks the interface requested on the object and must correspond to this options type.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions obj) => 

@@ -6,7 +6,7 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
     /// <summary>
     /// Marshaling helpers for FeedResourceRequest; all conversions use the IID from
-    /// GuidData.FeedResourceRequestIID.
+    /// InterfaceIds.FeedResourceRequestIid.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct FeedResourceRequest

@@ -6,7 +6,7 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
     /// <summary>
     /// Marshaling helpers for FeedResourceResponse; all conversions use the IID from
-    /// GuidData.FeedResourceResponseIID.
+    /// InterfaceIds.FeedResourceResponseIid.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct FeedResourceResponse
