@@ -40,7 +40,7 @@ namespace Microsoft.Windows.Widgets.Providers {
         /// A zero pointer maps to null rather than a wrapper, so callers must null-check the
         /// result.
         /// </summary>
-        public static global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs>.FromAbi(thisPtr);
+        public static global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs FromAbi(nint thisPtr) => thisPtr == 0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs>.FromAbi(thisPtr);
 
         internal WidgetContextChangedArgs(global::WinRT.IObjectReference objRef)        {
             // As() queries for the class IID up front, so a native object of the wrong type fails
@@ -52,7 +52,7 @@ namespace Microsoft.Windows.Widgets.Providers {
         /// Equality is native identity: two wrappers are equal when they share the same interface
         /// pointer, and two nulls compare equal because both map to zero.
         /// </summary>
-        public static bool operator == (WidgetContextChangedArgs x, WidgetContextChangedArgs y) => (x?.ThisPtr ?? (nint)0) == (y?.ThisPtr ?? (nint)0);
+        public static bool operator == (WidgetContextChangedArgs x, WidgetContextChangedArgs y) => (x?.ThisPtr ?? 0) == (y?.ThisPtr ?? 0);
         public static bool operator != (WidgetContextChangedArgs x, WidgetContextChangedArgs y) => !(x == y);
         public bool Equals(WidgetContextChangedArgs other) => this == other;
         public override bool Equals(object obj) => obj is WidgetContextChangedArgs other && this == other;
@@ -96,7 +96,7 @@ namespace Microsoft.Windows.Widgets.Providers {
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
-            ppv = (nint)0;
+            ppv = 0;
 
             // If the QI is for a blittable type, marshalling will end up calling
             // QueryInterface directly on the native object.  This will cause a recursive

@@ -36,7 +36,7 @@ namespace Microsoft.Windows.Widgets.Providers {
         /// A zero pointer maps to null rather than a wrapper, so callers must null-check the
         /// result.
         /// </summary>
-        public static global::Microsoft.Windows.Widgets.Providers.WidgetCustomizationRequestedArgs FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetCustomizationRequestedArgs>.FromAbi(thisPtr);
+        public static global::Microsoft.Windows.Widgets.Providers.WidgetCustomizationRequestedArgs FromAbi(nint thisPtr) => thisPtr == 0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetCustomizationRequestedArgs>.FromAbi(thisPtr);
 
         internal WidgetCustomizationRequestedArgs(global::WinRT.IObjectReference objRef)        {
             // Querying for the class IID here makes a mismatched native object fail at
@@ -48,7 +48,7 @@ namespace Microsoft.Windows.Widgets.Providers {
         /// Equality compares native interface pointers, so separate wrappers over one host object
         /// are equal; two nulls are equal as well.
         /// </summary>
-        public static bool operator == (WidgetCustomizationRequestedArgs x, WidgetCustomizationRequestedArgs y) => (x?.ThisPtr ?? (nint)0) == (y?.ThisPtr ?? (nint)0);
+        public static bool operator == (WidgetCustomizationRequestedArgs x, WidgetCustomizationRequestedArgs y) => (x?.ThisPtr ?? 0) == (y?.ThisPtr ?? 0);
         public static bool operator != (WidgetCustomizationRequestedArgs x, WidgetCustomizationRequestedArgs y) => !(x == y);
         public bool Equals(WidgetCustomizationRequestedArgs other) => this == other;
         public override bool Equals(object obj) => obj is WidgetCustomizationRequestedArgs other && this == other;
@@ -101,7 +101,7 @@ namespace Microsoft.Windows.Widgets.Providers {
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
-            ppv = (nint)0;
+            ppv = 0;
 
             // If the QI is for a blittable type, marshalling will end up calling
             // QueryInterface directly on the native object.  This will cause a recursive

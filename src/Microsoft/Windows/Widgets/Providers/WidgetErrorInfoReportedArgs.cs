@@ -36,7 +36,7 @@ namespace Microsoft.Windows.Widgets.Providers {
         /// A zero pointer maps to null rather than a wrapper, so callers must null-check the
         /// result.
         /// </summary>
-        public static global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.FromAbi(thisPtr);
+        public static global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs FromAbi(nint thisPtr) => thisPtr == 0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.FromAbi(thisPtr);
 
         internal WidgetErrorInfoReportedArgs(global::WinRT.IObjectReference objRef)        {
             // Querying for the class IID here makes a mismatched native object fail at
@@ -48,7 +48,7 @@ namespace Microsoft.Windows.Widgets.Providers {
         /// Identity equality on the native pointer means two wrappers are equal when they share one
         /// host object, and two nulls are equal.
         /// </summary>
-        public static bool operator == (WidgetErrorInfoReportedArgs x, WidgetErrorInfoReportedArgs y) => (x?.ThisPtr ?? (nint)0) == (y?.ThisPtr ?? (nint)0);
+        public static bool operator == (WidgetErrorInfoReportedArgs x, WidgetErrorInfoReportedArgs y) => (x?.ThisPtr ?? 0) == (y?.ThisPtr ?? 0);
         public static bool operator != (WidgetErrorInfoReportedArgs x, WidgetErrorInfoReportedArgs y) => !(x == y);
         public bool Equals(WidgetErrorInfoReportedArgs other) => this == other;
         public override bool Equals(object obj) => obj is WidgetErrorInfoReportedArgs other && this == other;
@@ -101,7 +101,7 @@ namespace Microsoft.Windows.Widgets.Providers {
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
-            ppv = (nint)0;
+            ppv = 0;
 
             // If the QI is for a blittable type, marshalling will end up calling
             // QueryInterface directly on the native object.  This will cause a recursive

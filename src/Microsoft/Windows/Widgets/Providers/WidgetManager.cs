@@ -41,7 +41,7 @@ namespace Microsoft.Windows.Widgets.Providers {
         /// A zero pointer maps to null rather than a wrapper, so callers must null-check the
         /// result.
         /// </summary>
-        public static global::Microsoft.Windows.Widgets.Providers.WidgetManager FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetManager>.FromAbi(thisPtr);
+        public static global::Microsoft.Windows.Widgets.Providers.WidgetManager FromAbi(nint thisPtr) => thisPtr == 0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetManager>.FromAbi(thisPtr);
 
         internal WidgetManager(global::WinRT.IObjectReference objRef)        {
             // Querying for the class IID here makes a mismatched native object fail at
@@ -53,7 +53,7 @@ namespace Microsoft.Windows.Widgets.Providers {
         /// Equality is native identity, so two wrappers around one host manager compare equal, and
         /// two nulls compare equal as well.
         /// </summary>
-        public static bool operator == (WidgetManager x, WidgetManager y) => (x?.ThisPtr ?? (nint)0) == (y?.ThisPtr ?? (nint)0);
+        public static bool operator == (WidgetManager x, WidgetManager y) => (x?.ThisPtr ?? 0) == (y?.ThisPtr ?? 0);
         public static bool operator != (WidgetManager x, WidgetManager y) => !(x == y);
         public bool Equals(WidgetManager other) => this == other;
         public override bool Equals(object obj) => obj is WidgetManager other && this == other;
@@ -145,7 +145,7 @@ namespace Microsoft.Windows.Widgets.Providers {
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
-            ppv = (nint)0;
+            ppv = 0;
 
             // If the QI is for a blittable type, marshalling will end up calling
             // QueryInterface directly on the native object.  This will cause a recursive

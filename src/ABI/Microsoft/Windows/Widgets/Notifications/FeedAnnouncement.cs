@@ -40,14 +40,14 @@ namespace ABI.Microsoft.Windows.Widgets.Notifications
         /// Each element gets its own marshaler. Release the whole result with
         /// DisposeMarshalerArray, not element by element.
         /// </summary>
-        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.CreateMarshalerArray2(array, (o) => CreateMarshaler2((global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement)(o)));
+        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.GetAbiArray(box);
         public static global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.FromAbiArray(box, FromAbi);
         /// <summary>
         /// Elements go through FromManaged, so null entries become zero pointers. Pair the result
         /// with DisposeAbiArray.
         /// </summary>
-        public static (int length, nint data) FromManagedArray(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.FromManagedArray(array, (o) => FromManaged((global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement)o));
+        public static (int length, nint data) FromManagedArray(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.FromManagedArray(array, (o) => FromManaged(o));
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.DisposeMarshalerArray(array);
         /// <summary>

@@ -37,14 +37,14 @@ namespace ABI.Microsoft.Windows.Widgets.Notifications
         /// Builds one marshaler per element. The returned MarshalerArray owns them all and is freed
         /// by DisposeMarshalerArray.
         /// </summary>
-        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2((global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs)(o)));
+        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs>.GetAbiArray(box);
         public static global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs>.FromAbiArray(box, FromAbi);
         /// <summary>
         /// Null elements become zero pointers via FromManaged. The returned block and the
         /// references in it are released with DisposeAbiArray.
         /// </summary>
-        public static (int length, nint data) FromManagedArray(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs>.FromManagedArray(array, (o) => FromManaged((global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs)o));
+        public static (int length, nint data) FromManagedArray(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs>.FromManagedArray(array, (o) => FromManaged(o));
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs>.DisposeMarshalerArray(array);
         /// <summary>

@@ -15,16 +15,14 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
     {
         public static Guid IID => new Guid(InterfaceIds.WidgetManagerIid());
         /// <summary>
-        /// The cast to IWidgetManager is required because the marshaler works on that interface;
-        /// null still returns null.
+        /// The marshaler works on the IWidgetManager interface; null still returns null.
         /// </summary>
         public static IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Providers.WidgetManager obj) =>
-            obj is null ? null : MarshalInterface<global::Microsoft.Windows.Widgets.Providers.IWidgetManager>.CreateMarshaler((global::Microsoft.Windows.Widgets.Providers.IWidgetManager)obj);
+            obj is null ? null : MarshalInterface<global::Microsoft.Windows.Widgets.Providers.IWidgetManager>.CreateMarshaler(obj);
         /// <summary>
-        /// This GUID must identify IWidgetManager; the cast throws if the object does not implement
-        /// that interface.
+        /// This GUID must identify IWidgetManager.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetManager obj) => MarshalInterface<global::Microsoft.Windows.Widgets.Providers.IWidgetManager>.CreateMarshaler2((global::Microsoft.Windows.Widgets.Providers.IWidgetManager)obj, new Guid(InterfaceIds.WidgetManagerIid()));
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetManager obj) => MarshalInterface<global::Microsoft.Windows.Widgets.Providers.IWidgetManager>.CreateMarshaler2(obj, new Guid(InterfaceIds.WidgetManagerIid()));
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Windows.Widgets.Providers.WidgetManager FromAbi(IntPtr thisPtr) => global::Microsoft.Windows.Widgets.Providers.WidgetManager.FromAbi(thisPtr);
         /// <summary>

@@ -36,7 +36,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// <summary>
         /// A zero pointer gives null rather than an empty wrapper, so callers must handle null.
         /// </summary>
-        public static FeedDisabledArgs FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : MarshalInspectable<FeedDisabledArgs>.FromAbi(thisPtr);
+        public static FeedDisabledArgs FromAbi(nint thisPtr) => thisPtr == 0 ? null : MarshalInspectable<FeedDisabledArgs>.FromAbi(thisPtr);
 
         internal FeedDisabledArgs(IObjectReference objRef)
         {
@@ -49,7 +49,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// Equality means native identity: two wrappers over the same pointer are equal. Null maps
         /// to zero, so null equals only null.
         /// </summary>
-        public static bool operator ==(FeedDisabledArgs x, FeedDisabledArgs y) => (x is null ? (nint)0 : x.ThisPtr) == (y is null ? (nint)0 : y.ThisPtr);
+        public static bool operator ==(FeedDisabledArgs x, FeedDisabledArgs y) => (x is null ? 0 : x.ThisPtr) == (y is null ? 0 : y.ThisPtr);
         public static bool operator !=(FeedDisabledArgs x, FeedDisabledArgs y) => !(x == y);
         /// <inheritdoc />
         public bool Equals(FeedDisabledArgs other) => this == other;

@@ -36,7 +36,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// <summary>
         /// Returns null for a zero pointer instead of building a wrapper around nothing.
         /// </summary>
-        public static FeedEnabledArgs FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : MarshalInspectable<FeedEnabledArgs>.FromAbi(thisPtr);
+        public static FeedEnabledArgs FromAbi(nint thisPtr) => thisPtr == 0 ? null : MarshalInspectable<FeedEnabledArgs>.FromAbi(thisPtr);
 
         internal FeedEnabledArgs(IObjectReference objRef)
         {
@@ -48,7 +48,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// Compares native pointers, so distinct wrappers over one object are equal. A null operand
         /// counts as pointer zero.
         /// </summary>
-        public static bool operator ==(FeedEnabledArgs x, FeedEnabledArgs y) => (x is null ? (nint)0 : x.ThisPtr) == (y is null ? (nint)0 : y.ThisPtr);
+        public static bool operator ==(FeedEnabledArgs x, FeedEnabledArgs y) => (x is null ? 0 : x.ThisPtr) == (y is null ? 0 : y.ThisPtr);
         public static bool operator !=(FeedEnabledArgs x, FeedEnabledArgs y) => !(x == y);
         /// <inheritdoc />
         public bool Equals(FeedEnabledArgs other) => this == other;

@@ -35,7 +35,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// <summary>
         /// A zero pointer yields null, not a wrapper.
         /// </summary>
-        public static FeedErrorInfoReportedArgs FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : MarshalInspectable<FeedErrorInfoReportedArgs>.FromAbi(thisPtr);
+        public static FeedErrorInfoReportedArgs FromAbi(nint thisPtr) => thisPtr == 0 ? null : MarshalInspectable<FeedErrorInfoReportedArgs>.FromAbi(thisPtr);
 
         internal FeedErrorInfoReportedArgs(IObjectReference objRef)
         {
@@ -48,7 +48,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// Wrappers are equal when they wrap the same native pointer. A null side is treated as
         /// zero.
         /// </summary>
-        public static bool operator ==(FeedErrorInfoReportedArgs x, FeedErrorInfoReportedArgs y) => (x is null ? (nint)0 : x.ThisPtr) == (y is null ? (nint)0 : y.ThisPtr);
+        public static bool operator ==(FeedErrorInfoReportedArgs x, FeedErrorInfoReportedArgs y) => (x is null ? 0 : x.ThisPtr) == (y is null ? 0 : y.ThisPtr);
         public static bool operator !=(FeedErrorInfoReportedArgs x, FeedErrorInfoReportedArgs y) => !(x == y);
         /// <inheritdoc />
         public bool Equals(FeedErrorInfoReportedArgs other) => this == other;

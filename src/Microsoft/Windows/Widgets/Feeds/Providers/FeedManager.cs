@@ -47,7 +47,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// <summary>
         /// A zero pointer maps to null.
         /// </summary>
-        public static FeedManager FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : MarshalInspectable<FeedManager>.FromAbi(thisPtr);
+        public static FeedManager FromAbi(nint thisPtr) => thisPtr == 0 ? null : MarshalInspectable<FeedManager>.FromAbi(thisPtr);
 
         internal FeedManager(IObjectReference objRef)
         {
@@ -82,7 +82,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// <summary>
         /// Managers are equal when they wrap the same native pointer, and null equals only null.
         /// </summary>
-        public static bool operator ==(FeedManager x, FeedManager y) => (x is null ? (nint)0 : x.ThisPtr) == (y is null ? (nint)0 : y.ThisPtr);
+        public static bool operator ==(FeedManager x, FeedManager y) => (x is null ? 0 : x.ThisPtr) == (y is null ? 0 : y.ThisPtr);
         public static bool operator !=(FeedManager x, FeedManager y) => !(x == y);
         /// <inheritdoc />
         public bool Equals(FeedManager other) => this == other;

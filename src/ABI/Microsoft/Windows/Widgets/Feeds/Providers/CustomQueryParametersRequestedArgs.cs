@@ -39,14 +39,14 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
         /// Wraps each element separately. Dispose the whole MarshalerArray with
         /// DisposeMarshalerArray once the native call returns.
         /// </summary>
-        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2((global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs)(o)));
+        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs>.GetAbiArray(box);
         public static global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs>.FromAbiArray(box, FromAbi);
         /// <summary>
         /// Null entries are sent as zero pointers because each element goes through FromManaged.
         /// Free the length and data pair with DisposeAbiArray.
         /// </summary>
-        public static (int length, nint data) FromManagedArray(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs>.FromManagedArray(array, (o) => FromManaged((global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs)o));
+        public static (int length, nint data) FromManagedArray(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs>.FromManagedArray(array, (o) => FromManaged(o));
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersRequestedArgs>.DisposeMarshalerArray(array);
         /// <summary>

@@ -39,14 +39,14 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
         /// One marshaler is created per element. The returned array owns all of them until
         /// DisposeMarshalerArray is called.
         /// </summary>
-        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.CreateMarshalerArray2(array, (o) => CreateMarshaler2((global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions)(o)));
+        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.GetAbiArray(box);
         public static global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.FromAbiArray(box, FromAbi);
         /// <summary>
         /// Elements pass through FromManaged, so null entries become zero. The resulting block is
         /// released with DisposeAbiArray.
         /// </summary>
-        public static (int length, nint data) FromManagedArray(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.FromManagedArray(array, (o) => FromManaged((global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions)o));
+        public static (int length, nint data) FromManagedArray(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.FromManagedArray(array, (o) => FromManaged(o));
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.DisposeMarshalerArray(array);
         /// <summary>
