@@ -21,8 +21,7 @@ namespace Microsoft.Windows.Widgets.Providers {
             {
                 // _inner is readonly and set in the constructor, so the fallback to NativeObject
                 // only matters if construction was bypassed.
-                var obj = (_inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
-                return obj.ThisPtr;
+                return (_inner ?? ((global::WinRT.IWinRTObject) this).NativeObject).ThisPtr;
             }
         }
 

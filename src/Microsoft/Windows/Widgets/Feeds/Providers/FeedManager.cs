@@ -76,8 +76,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// </summary>
         public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedManager GetDefault()
         {
-            var __retval = global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManagerStaticsMethods.GetDefault(_objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedManagerStatics);
-            return __retval;
+            return global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManagerStaticsMethods.GetDefault(_objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedManagerStatics);
         }
         /// <summary>
         /// Managers are equal when they wrap the same native pointer, and null equals only null.
@@ -98,8 +97,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo[] GetEnabledFeedProviders()
         {
-            var __retval = global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManagerMethods.GetEnabledFeedProviders(_objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedManager);
-            return __retval;
+            return global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManagerMethods.GetEnabledFeedProviders(_objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedManager);
         }
         /// <summary>
         /// The explicit interface members forward to the public methods, so calls through the
