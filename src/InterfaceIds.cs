@@ -1,15 +1,12 @@
 using System;
-using System.Runtime.InteropServices;
-using WinRT;
 
 /// <summary>
 /// Interface IDs stored as raw 16-byte GUID layouts; the order of the bytes matters.
 /// </summary>
-[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
-internal sealed class InterfaceIds
+internal static class InterfaceIds
 {
 	/// <summary>
-	/// Each call allocates a new array, so the span a caller gets is never shared.
+	/// The compiler keeps these bytes in static data, so a call allocates nothing.
 	/// </summary>
 	internal static ReadOnlySpan<byte> WidgetActionInvokedArgsIid() => new byte[] { 87, 204, 147, 197, 185, 4, 202, 82, 136, 173, 70, 254, 162, 30, 163, 64 };
 
