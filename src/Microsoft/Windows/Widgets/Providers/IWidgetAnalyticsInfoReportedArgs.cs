@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ObjectiveC;
 using WinRT;
 using WinRT.Interop;
 using global::System.Threading;

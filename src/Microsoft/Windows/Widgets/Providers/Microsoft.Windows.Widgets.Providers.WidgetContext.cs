@@ -2,11 +2,9 @@ using System;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ObjectiveC;
 using System.Threading;
 using WinRT;
 using WinRT.Interop;
-using global::System.Threading;
 using Microsoft.Windows.Widgets.Providers;
 namespace Microsoft.Windows.Widgets.Providers {
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(WidgetContract), 65536u)]
