@@ -50,7 +50,7 @@ namespace Microsoft.Windows.Widgets.Notifications
         /// </summary>
         public static global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement FromAbi(global::System.IntPtr thisPtr)
         {
-            return !(thisPtr == default) ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.FromAbi(thisPtr) : null;
+            return thisPtr != default ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.FromAbi(thisPtr) : null;
 
         }
         /// <summary>

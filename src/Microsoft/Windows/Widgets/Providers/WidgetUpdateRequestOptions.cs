@@ -68,7 +68,7 @@ namespace Microsoft.Windows.Widgets.Providers
         /// </summary>
         public static global::Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions FromAbi(global::System.IntPtr thisPtr)
         {
-            return !(thisPtr == default) ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions>.FromAbi(thisPtr) : null;
+            return thisPtr != default ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions>.FromAbi(thisPtr) : null;
 
         }
         /// <summary>
