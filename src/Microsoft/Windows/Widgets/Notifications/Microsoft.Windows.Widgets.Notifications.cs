@@ -84,10 +84,10 @@ namespace Microsoft.Windows.Widgets.Notifications {
         /// time zone.
         /// </summary>
         global::System.DateTimeOffset ExpirationTime { get; set; }
-        bool IsSecondaryTextSubtle { get; set; }
         /// <summary>
         /// Affects only the secondary line; the primary line has no matching flag.
         /// </summary>
+        bool IsSecondaryTextSubtle { get; set; }
         bool ShowBadgeIfUserNotEngaged { get; set; }
         /// <summary>
         /// One icon per theme; LightModeIconUri and DarkModeIconUri are set separately.
